@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace UnitySynchronize
+{
+	public class UnitySynchronizeScript : MonoBehaviour
+	{
+		/// <summary>
+		/// Creates the host on first use and keeps it across scene loads. Unity allows a GameObject
+		/// to be built only on the main thread, so the first call must come from there.
+		/// </summary>
+		public static void AddSynchronizeItem(IUnitySynchronize synchItem)
+		{
+			if (UnitySynchronizeScript.Instance == null)
+			{
+				GameObject gameObject = new GameObject();
+				gameObject.name = "SynchronizeScript";
+				UnitySynchronizeScript.Instance = gameObject.AddComponent<UnitySynchronizeScript>();
+				UnityEngine.Object.DontDestroyOnLoad(gameObject);
+			}
+			UnitySynchronizeScript.Instance.addSynchItem(synchItem);
+		}
+
+		public static void RemoveSynchronizeItem(IUnitySynchronize synchItem)
+		{
+			if (UnitySynchronizeScript.Instance == null)
+			{
+				return;
+			}
+			UnitySynchronizeScript.Instance.removeSynchItem(synchItem);
+		}
+
+		private void Awake()
+		{
+		}
+
+		/// <summary>
+		/// Null entries are collected and removed after the pass, so indices stay valid while it
+		/// runs. Each Synchronize runs while the lock is held, so adds and removes from other
+		/// threads wait for the whole pass.
+		/// </summary>
+		private void Update()
+		{
+			object obj = this.synchronizeList;
+			lock (obj)
+			{
+				for (int i = 0; i < this.synchronizeList.Count; i++)
+				{
+					if (this.synchronizeList[i] != null)
+					{
+						this.synchronizeList[i].Synchronize();
+					}
+					else
+					{
+						this.removeList.Add(this.synchronizeList[i]);
+					}
+				}
+				for (int i = 0; i < this.removeList.Count; i++)
+				{
+					this.synchronizeList.Remove(this.removeList[i]);
+				}
+				this.removeList.Clear();
+			}
+		}
+
+		private void OnDestroy()
+		{
+			object obj = this.synchronizeList;
+			lock (obj)
+			{
+				for (int i = 0; i < this.synchronizeList.Count; i++)
+				{
+					this.synchronizeList[i].Dispose();
+				}
+				this.synchronizeList.Clear();
+			}
+		}
+
+		private void addSynchItem(IUnitySynchronize synchItem)
+		{
+			object obj = this.synchronizeList;
+			lock (obj)
+			{
+				this.synchronizeList.Add(synchItem);
+			}
+		}
+
+		private void removeSynchItem(IUnitySynchronize synchItem)
+		{
+			object obj = this.synchronizeList;
+			lock (obj)
+			{
+				this.synchronizeList.Remove(synchItem);
+			}
+		}
+
+		private static UnitySynchronizeScript Instance;
+
+		private List<IUnitySynchronize> synchronizeList = new List<IUnitySynchronize>();
+
+		private List<IUnitySynchronize> removeList = new List<IUnitySynchronize>(20);
+	}
+}
+
+public enum FindArrayChildType
+{
+	AllName,
+	OrderAllName,
+	ContainsName
+}
+
+public enum FindPrefabArrayChildType
+{
+	OrderAllName,
+	ContainsName
+}
+
+public enum LanguageType
+{
+	None,
+	CN,
+	SANGUO,
+	TW
+}
