@@ -36,9 +36,9 @@ namespace UnitySynchronize
 		}
 
 		/// <summary>
-		/// Null entries are collected and removed after the pass, so indices stay valid while it
-		/// runs. Each Synchronize runs while the lock is held, so adds and removes from other
-		/// threads wait for the whole pass.
+		/// Null entries, and the entries of items removed during the pass, are collected and removed
+		/// after the pass, so indices stay valid while it runs. Each Synchronize runs while the lock is
+		/// held, so adds and removes from other threads wait for the whole pass.
 		/// </summary>
 		private void Update()
 		{
@@ -71,7 +71,10 @@ namespace UnitySynchronize
 			{
 				for (int i = 0; i < this.synchronizeList.Count; i++)
 				{
-					this.synchronizeList[i].Dispose();
+					if (this.synchronizeList[i] != null)
+					{
+						this.synchronizeList[i].Dispose();
+					}
 				}
 				this.synchronizeList.Clear();
 			}
@@ -86,12 +89,26 @@ namespace UnitySynchronize
 			}
 		}
 
+		/// <summary>
+		/// A removal from an item's own Synchronize or Dispose, on the thread that holds the lock for the
+		/// pass, leaves a null in the entry's place, so the pass neither shifts nor skips the next item.
+		/// </summary>
 		private void removeSynchItem(IUnitySynchronize synchItem)
 		{
 			object obj = this.synchronizeList;
+			bool inPass = System.Threading.Monitor.IsEntered(obj);
 			lock (obj)
 			{
-				this.synchronizeList.Remove(synchItem);
+				int index = this.synchronizeList.IndexOf(synchItem);
+				if (inPass && index >= 0)
+				{
+					this.synchronizeList[index] = null;
+					this.removeList.Add(null);
+				}
+				else
+				{
+					this.synchronizeList.Remove(synchItem);
+				}
 			}
 		}
 
