@@ -105,9 +105,9 @@ namespace UnitySynchronize
 					this.synchronizeList[index] = null;
 					this.removeList.Add(null);
 				}
-				else
+				else if (index >= 0)
 				{
-					this.synchronizeList.Remove(synchItem);
+					this.synchronizeList.RemoveAt(index);
 				}
 			}
 		}
