@@ -36,9 +36,9 @@ namespace UnitySynchronize
 		}
 
 		/// <summary>
-		/// Null entries, and the entries of items removed during the pass, are collected and removed
-		/// after the pass, so indices stay valid while it runs. Each Synchronize runs while the lock is
-		/// held, so adds and removes from other threads wait for the whole pass.
+		/// Null entries, and those that removals leave, are collected and removed after the pass, so
+		/// indices stay valid while it runs. Each Synchronize runs while the lock is held, so adds and
+		/// removes from other threads wait for the whole pass.
 		/// </summary>
 		private void Update()
 		{
@@ -90,24 +90,18 @@ namespace UnitySynchronize
 		}
 
 		/// <summary>
-		/// A removal from an item's own Synchronize or Dispose, on the thread that holds the lock for the
-		/// pass, leaves a null in the entry's place, so the pass neither shifts nor skips the next item.
+		/// Leaves a null in the entry's place for the next Update to collect, so a removal from an item's
+		/// own Synchronize or Dispose neither shifts the list nor skips the next item.
 		/// </summary>
 		private void removeSynchItem(IUnitySynchronize synchItem)
 		{
 			object obj = this.synchronizeList;
-			bool inPass = System.Threading.Monitor.IsEntered(obj);
 			lock (obj)
 			{
 				int index = this.synchronizeList.IndexOf(synchItem);
-				if (inPass && index >= 0)
+				if (index >= 0)
 				{
 					this.synchronizeList[index] = null;
-					this.removeList.Add(null);
-				}
-				else if (index >= 0)
-				{
-					this.synchronizeList.RemoveAt(index);
 				}
 			}
 		}
