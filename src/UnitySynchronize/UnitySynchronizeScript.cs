@@ -113,24 +113,3 @@ namespace UnitySynchronize
 		private List<IUnitySynchronize> removeList = new List<IUnitySynchronize>(20);
 	}
 }
-
-public enum FindArrayChildType
-{
-	AllName,
-	OrderAllName,
-	ContainsName
-}
-
-public enum FindPrefabArrayChildType
-{
-	OrderAllName,
-	ContainsName
-}
-
-public enum LanguageType
-{
-	None,
-	CN,
-	SANGUO,
-	TW
-}

@@ -1,0 +1,6 @@
+public enum FindArrayChildType
+{
+	AllName,
+	OrderAllName,
+	ContainsName
+}

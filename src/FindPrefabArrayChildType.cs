@@ -1,0 +1,5 @@
+public enum FindPrefabArrayChildType
+{
+	OrderAllName,
+	ContainsName
+}

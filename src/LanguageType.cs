@@ -1,0 +1,7 @@
+public enum LanguageType
+{
+	None,
+	CN,
+	SANGUO,
+	TW
+}
