@@ -42,8 +42,7 @@ namespace UnitySynchronize
 		/// </summary>
 		private void Update()
 		{
-			object obj = this.synchronizeList;
-			lock (obj)
+			lock (this.synchronizeList)
 			{
 				for (int i = 0; i < this.synchronizeList.Count; i++)
 				{
@@ -66,8 +65,7 @@ namespace UnitySynchronize
 
 		private void OnDestroy()
 		{
-			object obj = this.synchronizeList;
-			lock (obj)
+			lock (this.synchronizeList)
 			{
 				for (int i = 0; i < this.synchronizeList.Count; i++)
 				{
@@ -82,8 +80,7 @@ namespace UnitySynchronize
 
 		private void addSynchItem(IUnitySynchronize synchItem)
 		{
-			object obj = this.synchronizeList;
-			lock (obj)
+			lock (this.synchronizeList)
 			{
 				this.synchronizeList.Add(synchItem);
 			}
@@ -95,8 +92,7 @@ namespace UnitySynchronize
 		/// </summary>
 		private void removeSynchItem(IUnitySynchronize synchItem)
 		{
-			object obj = this.synchronizeList;
-			lock (obj)
+			lock (this.synchronizeList)
 			{
 				int index = this.synchronizeList.IndexOf(synchItem);
 				if (index >= 0)
